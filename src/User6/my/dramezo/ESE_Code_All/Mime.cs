@@ -1,0 +1,6 @@
+namespace dramezo
+{
+    public class Mime
+    {
+    }
+}
