@@ -10,7 +10,7 @@ namespace dramezo
     {
         public static void Main()
         {
-            // 1. Mailbox folder tree: each folder's node hangs under the mailbox's root node.
+            // Mailbox folder tree: each folder's node hangs under the mailbox's root node.
             var mailbox = new Mailbox { mailbox_id = "1", mailbox_name = "john@contoso.com", message_count = "3", Status = "Mounted",
                 RootMailBoxNode = new TreeNode("john@contoso.com"), FolderList = new List<MailboxFolder>() };
             foreach (var name in new[] { "Inbox", "Sent Items" })
@@ -26,7 +26,7 @@ namespace dramezo
                 Console.WriteLine("  folder " + node.Text);
             }
 
-            // 2 and 3. Message header, its header properties, its Mime and its message content.
+            // Message header, its header properties, its Mime and its message content.
             var header = new MailBoxMessageHeader { message_folder_id = "Inbox", message_from = "mary@contoso.com", message_subject = "Meeting",
                 message_hasattachment = "True", Header2013Info = new List<MimeHeader> { new MimeHeader { propertyName = "Importance", propertyValue = "High" } },
                 mimeheader = new Mime(),
@@ -46,7 +46,7 @@ namespace dramezo
                 Console.WriteLine("  attachment " + attachment.attachment_filename + " -> " + attachment.attachment_filepath);
             }
 
-            // 4. ESE table description and its rows.
+            // ESE table description and its rows.
             var table = new Esedb_table_info { table_id = "12", Table_Name = "Folder", rowcount = 1,
                 Column_List = new List<Esedb_table_column_info> { new Esedb_table_column_info { Column_Name = "FolderId", columnInfo = new ColumnInfo() } },
                 Column_Index = new List<Esedb_table_column_index> { new Esedb_table_column_index { index = new IndexInfo(),
@@ -55,11 +55,11 @@ namespace dramezo
             Console.WriteLine("Table " + table.Table_Name + ": " + table.Column_List.Count + " column(s), " + table.Column_Index[0].Index_Segment.Count + " index segment(s), rows " + rows.Rows.Count);
             Console.WriteLine("  row FolderId = " + rows.Rows[0]["FolderId"]);
 
-            // 5. Saving progress.
+            // Saving progress.
             var progress = new savingLogProgress { folder_path = "john@contoso.com/Inbox", founditems = 3, saved_message_count = 2 };
             Console.WriteLine("Saving " + progress.folder_path + ": " + progress.saved_message_count + " of " + progress.founditems);
 
-            // 6. MIME and authentication values.
+            // MIME and authentication values.
             Console.WriteLine("Enums: " + AuthType.CRAM_MD5 + "=" + (int)AuthType.CRAM_MD5 + ", " + ContentDisposition_enum.NotSpecified + "=" + (int)ContentDisposition_enum.NotSpecified
                 + ", " + ContentTransferEncoding_enum.Base64 + "=" + (int)ContentTransferEncoding_enum.Base64 + ", " + MediaType_enum.Multipart_mixed + "=" + (int)MediaType_enum.Multipart_mixed);
         }
