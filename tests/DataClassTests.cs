@@ -6,7 +6,7 @@ namespace dramezo
     using Microsoft.Isam.Esent.Interop;
     using Xunit;
 
-    public class JobTests
+    public class DataClassTests
     {
         [Fact]
         public void FolderNodesHangUnderTheMailboxRootNode()
